@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using LORVETRO;
 using LORVETRO.GenericBL;
-using LORVETRO.BusinessEntities;
 using UserControls_LoadHtmlFileUC = LORVETRO.UI.UserControls_LoadHtmlFileUC;
 
 public partial class TermsNConditionsM : BasePage
