@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using LORVETRO;
 using LORVETRO.GenericBL;
-using UserControls_LoadHtmlFileUC = LORVETRO.UI.UserControls_LoadHtmlFileUC;
 
 public partial class TermsNConditionsM : BasePage
 {
@@ -28,7 +27,7 @@ public partial class TermsNConditionsM : BasePage
             if (!IsPostBack)
             {
                 strCSS = Utility.IncludeCSS("Common");
-                ((UserControls_LoadHtmlFileUC)LHFUC).LoadFile("../Files/TermsAndConditionsM.htm", "TNC");
+                LHFUC.LoadFile("../Files/TermsAndConditionsM.htm", "TNC");
 
                 hlkBackUp.Text = "Back";
                 // UrlReferrer is null when the visitor opens the page directly, so the link then
